@@ -19,7 +19,7 @@ using BepInEx;
 
 namespace CalloutZones {
     public partial class CalloutZones {
-            public static Dictionary<string, Dictionary<string, HashSet<int>>> DefaultZones;
+            public static Dictionary<string, Dictionary<string, HashSet<int>>> DefaultZones = new();
             public static Dictionary<string, Dictionary<string, HashSet<int>>> GetZonesFromFile() {
                 try {
                     // The relative path resolves against the process's current directory.
