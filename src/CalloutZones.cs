@@ -27,11 +27,11 @@ namespace CalloutZones {
                     if (!File.Exists(filepath)) return DefaultZones;
 
                     string text = File.ReadAllText(filepath);
-                    JSONArray ja = JSON.Parse(text).AsArray;
+                    JSONArray mapList = JSON.Parse(text).AsArray;
 
                     Dictionary<string, Dictionary<string, HashSet<int>>> replacementZones = new();
 
-                    foreach (JSONNode entry in ja) {
+                    foreach (JSONNode entry in mapList) {
                         string mapName = entry["Name"].Value;
                         JSONArray zoneList = entry["Zones"].AsArray;
 
